@@ -188,7 +188,7 @@ namespace АТП
             for (int i = 0; i < fi.Count; i++)
                 E_s += "E" + fi[i].E_n + " ";
             // The f0 cells hold strings, so the grid orders them as text, not as numbers.
-            var columnToSort = dataGridView1.Columns.GetLastColumn(DataGridViewElementStates.None, DataGridViewElementStates.None);
+            var columnToSort = dataGridView1.Columns[n];
             dataGridView1.Sort(columnToSort, System.ComponentModel.ListSortDirection.Descending);
         }
         /// <summary>
@@ -239,7 +239,7 @@ namespace АТП
               string E_s = "";
             for (int i = 0; i < fi.Count; i++)
                 E_s += "E" + fi[i].E_n + " ";
-            var columnToSort = dataGridView1.Columns.GetLastColumn(DataGridViewElementStates.None, DataGridViewElementStates.None);
+            var columnToSort = dataGridView1.Columns[n];
             dataGridView1.Sort(columnToSort, System.ComponentModel.ListSortDirection.Descending);
 
         }
@@ -265,7 +265,7 @@ namespace АТП
             string E_s = "";
             for (int i = 0; i < fi.Count; i++)
                 E_s += "E" + fi[i].E_n + " ";
-            var columnToSort = dataGridView1.Columns.GetLastColumn(DataGridViewElementStates.None, DataGridViewElementStates.None);
+            var columnToSort = dataGridView1.Columns[n];
             dataGridView1.Sort(columnToSort, System.ComponentModel.ListSortDirection.Descending);
         }
 
@@ -354,7 +354,7 @@ namespace АТП
             string E_s = "";
             for (int i = 0; i < fi.Count; i++)
                 E_s += "E" + fi[i].E_n + " ";
-            var columnToSort = dataGridView1.Columns.GetLastColumn(DataGridViewElementStates.None, DataGridViewElementStates.None);
+            var columnToSort = dataGridView1.Columns[n];
             dataGridView1.Sort(columnToSort, System.ComponentModel.ListSortDirection.Descending);
         }
 
@@ -396,7 +396,7 @@ namespace АТП
             // ascending.
             for (int i = fi.Count - 1; i > -1; i--)
                 E_s += "E" + fi[i].E_n + " ";
-            var columnToSort = dataGridView1.Columns.GetLastColumn(DataGridViewElementStates.None, DataGridViewElementStates.None);
+            var columnToSort = dataGridView1.Columns[n];
             dataGridView1.Sort(columnToSort, System.ComponentModel.ListSortDirection.Ascending);
         }
                     
