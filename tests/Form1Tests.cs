@@ -25,8 +25,11 @@ public class Form1Tests
     static void Click(Form1 form, string name)
     {
         foreach (ToolStripMenuItem item in form.MainMenuStrip.Items)
-            foreach (ToolStripItem it in new ToolStripItem[] { item }.Concat(item.DropDownItems.Cast<ToolStripItem>()))
-                if (it.Name == name) { it.PerformClick(); return; }
+        {
+            if (item.Name == name) { item.PerformClick(); return; }
+            foreach (ToolStripItem sub in item.DropDownItems)
+                if (sub.Name == name) { sub.PerformClick(); return; }
+        }
         throw new ArgumentException(name);
     }
 
