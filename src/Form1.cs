@@ -56,14 +56,14 @@ namespace АТП
             dataGridView1.RowCount = m;
             dataGridView1.ColumnCount = n;
 
-            dataGridView1.RowCount = 11;
+            dataGridView1.RowCount = m;
             dataGridView1.ColumnCount = 0;
             dataGridView1.Columns.Add("quality", "Качество изображения");
             dataGridView1.Columns.Add("equipment", "Оснащение/ управление");
             dataGridView1.Columns.Add("fastActing", "Быстродействие");
             // Fourth column that receives the f0 score of whichever method ran last.
             dataGridView1.Columns.Add("fastA", "F0");
-            dataGridView1.Rows.Add(11);
+            dataGridView1.Rows.Add(m);
             dataGridView1.Rows[0].HeaderCell.Value = "Sony Cyber-shot DSC-N2  E1";
             dataGridView1.Rows[1].HeaderCell.Value = "Sony Cyber-shot DSC-T10 E2";
             dataGridView1.Rows[2].HeaderCell.Value = "Casio Exilim EX-Z1050 E3";
@@ -88,9 +88,9 @@ namespace АТП
             Matreca[8, 0] = 71;            Matreca[8, 1] = 59;            Matreca[8, 2] = 77;
             Matreca[9, 0] = 83;            Matreca[9, 1] = 52;            Matreca[9, 2] = 46;
             Matreca[10, 0] = 67;            Matreca[10, 1] = 53;            Matreca[10, 2] = 71;
-            for (int i = 0; i < 11; i++)
+            for (int i = 0; i < m; i++)
             {
-                for (int j = 0; j < 3; j++)
+                for (int j = 0; j < n; j++)
                     dataGridView1.Rows[i].Cells[j].Value = Matreca[i, j];
             }
             for (int i = 0; i < m; i++)
@@ -148,7 +148,7 @@ namespace АТП
             {
                 for (int j = 0; j < n + 1; j++)
                 {
-                    if (j != 3) dataGridView1[j, i].Value = Convert.ToString(Matreca[i, j]); else dataGridView1[j, i].Value = "";
+                    if (j != n) dataGridView1[j, i].Value = Convert.ToString(Matreca[i, j]); else dataGridView1[j, i].Value = "";
                 }
                 }
             dataGridView1.Rows[0].HeaderCell.Value = "Sony Cyber-shot DSC-N2  E1";
