@@ -188,8 +188,7 @@ namespace АТП
             for (int i = 0; i < fi.Count; i++)
                 E_s += "E" + fi[i].E_n + " ";
             // The f0 cells hold strings, so the grid orders them as text, not as numbers.
-            var columnToSort = dataGridView1.Columns[n];
-            dataGridView1.Sort(columnToSort, System.ComponentModel.ListSortDirection.Descending);
+            dataGridView1.Sort(dataGridView1.Columns[n], System.ComponentModel.ListSortDirection.Descending);
         }
         /// <summary>
         /// Descending selection sort, O(m²). It consumes the list passed in, so f0 is empty on
@@ -239,8 +238,7 @@ namespace АТП
               string E_s = "";
             for (int i = 0; i < fi.Count; i++)
                 E_s += "E" + fi[i].E_n + " ";
-            var columnToSort = dataGridView1.Columns[n];
-            dataGridView1.Sort(columnToSort, System.ComponentModel.ListSortDirection.Descending);
+            dataGridView1.Sort(dataGridView1.Columns[n], System.ComponentModel.ListSortDirection.Descending);
 
         }
 
@@ -265,8 +263,7 @@ namespace АТП
             string E_s = "";
             for (int i = 0; i < fi.Count; i++)
                 E_s += "E" + fi[i].E_n + " ";
-            var columnToSort = dataGridView1.Columns[n];
-            dataGridView1.Sort(columnToSort, System.ComponentModel.ListSortDirection.Descending);
+            dataGridView1.Sort(dataGridView1.Columns[n], System.ComponentModel.ListSortDirection.Descending);
         }
 
         /// <summary>
@@ -354,8 +351,7 @@ namespace АТП
             string E_s = "";
             for (int i = 0; i < fi.Count; i++)
                 E_s += "E" + fi[i].E_n + " ";
-            var columnToSort = dataGridView1.Columns[n];
-            dataGridView1.Sort(columnToSort, System.ComponentModel.ListSortDirection.Descending);
+            dataGridView1.Sort(dataGridView1.Columns[n], System.ComponentModel.ListSortDirection.Descending);
         }
 
         private void методуИдеальнойТочкиToolStripMenuItem_Click(object sender, EventArgs e)
@@ -396,8 +392,7 @@ namespace АТП
             // ascending.
             for (int i = fi.Count - 1; i > -1; i--)
                 E_s += "E" + fi[i].E_n + " ";
-            var columnToSort = dataGridView1.Columns[n];
-            dataGridView1.Sort(columnToSort, System.ComponentModel.ListSortDirection.Ascending);
+            dataGridView1.Sort(dataGridView1.Columns[n], System.ComponentModel.ListSortDirection.Ascending);
         }
                     
         private void ранжированиеПоПаретоToolStripMenuItem_Click(object sender, EventArgs e)
@@ -493,7 +488,6 @@ namespace АТП
                 }
                 if (G) 
                 {
-                    int s = EE[ii] + 1;
                     elita.Add(ii);
                 }
                 
