@@ -98,7 +98,7 @@ namespace АТП
             for (int i = 0; i < n; i++)
                 dtGdVw1.Columns[i].HeaderText = "f" + Convert.ToString(i + 1);
             dtGdVw1.Visible=false;
-            Show();
+            ShowMatreca();
         }
 
         private void button1_Click(object sender, EventArgs e)
@@ -123,13 +123,13 @@ namespace АТП
                 for (int i = 0; i < m; i++)
                     Matreca[i, j] = Math.Round((Matreca[i, j] - imin) * 1 / (imax - imin), 3);
             }
-            Show();
+            ShowMatreca();
         }
 
         private void button1_Click_1(object sender, EventArgs e)
         {
             dtGdVw1.Visible = true;
-            Show();
+            ShowMatreca();
         }
         private void Clear()
         {
@@ -139,7 +139,7 @@ namespace АТП
                     dtGdVw1[j, i].Value = "";
             }
         }
-        private void Show()
+        private void ShowMatreca()
         {
             // Column n (the f0 column) is blanked so an earlier method's scores never linger. An
             // earlier grid Sort may have reordered rows, so every value and header is rewritten by
@@ -166,7 +166,7 @@ namespace АТП
 
         private void адитивныйToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            Show();
+            ShowMatreca();
             double[] a = a_("a", true);
             List<F> fi = new List<F>();
             F FF = new F();
@@ -219,7 +219,7 @@ namespace АТП
         private void мультипликативныйToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Clear();
-            Show();
+            ShowMatreca();
             double[] a = a_("a", true);
             List<F> fi = new List<F>();
             for (int i = 0; i < m; i++)
@@ -245,7 +245,7 @@ namespace АТП
         private void коббаДугласаToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Clear();
-            Show();
+            ShowMatreca();
             double[] a = a_("a", true);
             List<F> fi = new List<F>();
             for (int i = 0; i < m; i++)
@@ -317,7 +317,7 @@ namespace АТП
         {
             dtGdVw1.Visible = true;
             Clear();
-            Show();
+            ShowMatreca();
             double[] C = a_("с", true);
             // Criterion 1 (index 0) is the main one. The other criteria must reach their
             // thresholds C[j-1], and rows that fail keep an empty f0 cell.
@@ -361,7 +361,7 @@ namespace АТП
             // gives the Euclidean distance.
             k = Convert.ToInt32(textBox1.Text);
             Clear();
-            Show();
+            ShowMatreca();
             dtGdVw1.ColumnCount = n + 1;
             dtGdVw1.Columns[n].HeaderText = "f0";
             List<F> fi = new List<F>();
@@ -398,7 +398,7 @@ namespace АТП
         private void ранжированиеПоПаретоToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Clear();
-            Show();
+            ShowMatreca();
             listBox1.Visible = true;
             elita = 1;
             dtGdVw1.Visible = true;
