@@ -167,7 +167,7 @@ namespace АТП
         private void адитивныйToolStripMenuItem_Click(object sender, EventArgs e)
         {
             ShowMatreca();
-            double[] a = a_("a", true);
+            double[] a = ReadCoefficients("a", true);
             List<F> fi = new List<F>();
             F FF = new F();
             for (int i = 0; i < m; i++)
@@ -220,7 +220,7 @@ namespace АТП
         {
             Clear();
             ShowMatreca();
-            double[] a = a_("a", true);
+            double[] a = ReadCoefficients("a", true);
             List<F> fi = new List<F>();
             for (int i = 0; i < m; i++)
             {
@@ -246,7 +246,7 @@ namespace АТП
         {
             Clear();
             ShowMatreca();
-            double[] a = a_("a", true);
+            double[] a = ReadCoefficients("a", true);
             List<F> fi = new List<F>();
             for (int i = 0; i < m; i++)
             {
@@ -272,19 +272,19 @@ namespace АТП
         /// criteria 2..n, and the last array slot stays 0. The field k is overwritten from the
         /// dialog's text box, and Convert.ToInt32 throws if that text is not an integer.
         /// </summary>
-        private double[] a_(string zn, bool fl)
+        private double[] ReadCoefficients(string letter, bool hideK)
         {
             Form2 f2 = new Form2();
             f2.dtGrdVw2.ColumnCount = n;
             int N = n;
             // The "с" compared here is the Cyrillic letter, matching the literal passed by the
             // main-criterion handler. A Latin "c" would not match.
-            if (zn == "с") { f2.dtGrdVw2.ColumnCount = n - 1; N = n - 1; }
+            if (letter == "с") { f2.dtGrdVw2.ColumnCount = n - 1; N = n - 1; }
             f2.dtGrdVw2.RowCount = 1;
             for (int i = 0; i < N; i++)
-                if (zn == "с") f2.dtGrdVw2.Columns[i].HeaderText = zn + Convert.ToString(i + 2);
-                else f2.dtGrdVw2.Columns[i].HeaderText = zn + Convert.ToString(i + 1);
-            if (!fl) 
+                if (letter == "с") f2.dtGrdVw2.Columns[i].HeaderText = letter + Convert.ToString(i + 2);
+                else f2.dtGrdVw2.Columns[i].HeaderText = letter + Convert.ToString(i + 1);
+            if (!hideK) 
             {
                 f2.textBox1.Visible = true;
                 f2.label1.Visible = true; 
@@ -301,11 +301,11 @@ namespace АТП
             string str = "";
             for (int i = 0; i < N; i++)
             {
-                if (zn == "a")
+                if (letter == "a")
                 {
                     a[i] = Math.Round(a[i] / sum, 3);
                 }
-                if (zn == "с") str = str + zn + (i + 2).ToString() + " = " + a[i] + " "; else str = str + zn + (i + 1).ToString() + " = " + a[i] + " ";
+                if (letter == "с") str = str + letter + (i + 2).ToString() + " = " + a[i] + " "; else str = str + letter + (i + 1).ToString() + " = " + a[i] + " ";
             }
             listBox1.Items.Add(str);
             dtGdVw1.ColumnCount = n + 1;
@@ -318,7 +318,7 @@ namespace АТП
             dtGdVw1.Visible = true;
             Clear();
             ShowMatreca();
-            double[] C = a_("с", true);
+            double[] C = ReadCoefficients("с", true);
             // Criterion 1 (index 0) is the main one. The other criteria must reach their
             // thresholds C[j-1], and rows that fail keep an empty f0 cell.
             int Ckn = 1;
