@@ -16,8 +16,8 @@ namespace АТП
         /// </summary>
         private double[,] Matreca = new double[11, 3];  
         /// <summary>
-        /// Preference matrix for the Pareto ranking: entry [i][j] is 1 when alternative j scores no
-        /// lower than i on every criterion. The diagonal is always 0.
+        /// Preference matrix for the Pareto ranking: entry [i][j] is 1 when alternative i scores no
+        /// lower than j on every criterion. The diagonal is always 0.
         /// </summary>
         List<List<double>> Matreca_pred;
         private int k=0;
