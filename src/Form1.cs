@@ -148,7 +148,7 @@ namespace АТП
             {
                 for (int j = 0; j < n + 1; j++)
                 {
-                    if (j != n) dataGridView1[j, i].Value = Convert.ToString(Matreca[i, j]); else dataGridView1[j, i].Value = "";
+                    if (j != n) dataGridView1[j, i].Value = Matreca[i, j]; else dataGridView1[j, i].Value = null;
                 }
                 }
             dataGridView1.Rows[0].HeaderCell.Value = "Sony Cyber-shot DSC-N2  E1";
@@ -181,13 +181,13 @@ namespace АТП
                 // harmless.
                 fi.Add(FF);
                 dtGdVw1[n, i].Value = Convert.ToString(fi[i].f);
-                dataGridView1[n, i].Value = Convert.ToString(fi[i].f);
+                dataGridView1[n, i].Value = fi[i].f;
             }
             fi = Sort(fi);
             string E_s = "";
             for (int i = 0; i < fi.Count; i++)
                 E_s += "E" + fi[i].E_n + " ";
-            // The f0 cells hold strings, so the grid orders them as text, not as numbers.
+            // The f0 cells hold numbers, so the grid orders them by value, not as text.
             dataGridView1.Sort(dataGridView1.Columns[n], System.ComponentModel.ListSortDirection.Descending);
         }
         /// <summary>
@@ -231,7 +231,7 @@ namespace АТП
                 FF.E_n = i + 1;
                 FF.f = Math.Round(f, 3);
                 fi.Add(FF);
-                dataGridView1[n, i].Value = Convert.ToString(fi[i].f);
+                dataGridView1[n, i].Value = fi[i].f;
                 fi = Sort(fi);
                 
             }
@@ -257,7 +257,7 @@ namespace АТП
                 FF.E_n = i + 1;
                 FF.f = Math.Round(f, 3);
                 fi.Add(FF);
-                dataGridView1[n, i].Value = Convert.ToString(fi[i].f);
+                dataGridView1[n, i].Value = fi[i].f;
             }
             fi=Sort(fi);
             string E_s = "";
@@ -268,9 +268,10 @@ namespace АТП
 
         /// <summary>
         /// Shows Form2 modally and reads one row of values. With "a" it returns n weights scaled to
-        /// sum to 1, e.g. 2,1,1 becomes 0.5,0.25,0.25. With "с" it returns n-1 raw thresholds for
-        /// criteria 2..n, and the last array slot stays 0. The field k is overwritten from the
-        /// dialog's text box, and Convert.ToInt32 throws if that text is not an integer.
+        /// sum to 1, e.g. 2,1,1 becomes 0.5,0.25,0.25, and all zeros stay zeros. With "с" it returns
+        /// n-1 raw thresholds for criteria 2..n, and the last array slot stays 0. The field k is
+        /// overwritten from the dialog's text box, and Convert.ToInt32 throws if that text is not an
+        /// integer.
         /// </summary>
         private double[] ReadCoefficients(string letter, bool hideK)
         {
@@ -301,7 +302,7 @@ namespace АТП
             string str = "";
             for (int i = 0; i < N; i++)
             {
-                if (letter == "a")
+                if (letter == "a" && sum != 0)
                 {
                     a[i] = Math.Round(a[i] / sum, 3);
                 }
@@ -344,7 +345,7 @@ namespace АТП
                     FF.f = Matreca[i, Ckn - 1];
                     fi.Add(FF);
                     if (maxCkn < Matreca[i, Ckn-1]) { maxCkn = Math.Max(maxCkn, Matreca[i, Ckn - 1]); nomer_maxCkn = i + 1; }
-                    dataGridView1[n, i].Value = Convert.ToString(Matreca[i, Ckn-1]);
+                    dataGridView1[n, i].Value = Matreca[i, Ckn-1];
                 }
             }
             fi = Sort(fi);
@@ -384,7 +385,7 @@ namespace АТП
                 FF.E_n = i + 1;
                 FF.f = Math.Round(Math.Pow(r, 1.0 / k), 3);
                 fi.Add(FF);
-                dataGridView1[n, i].Value = Convert.ToString(fi[i].f);
+                dataGridView1[n, i].Value = fi[i].f;
             }
             fi = Sort(fi);
             string E_s = "";

@@ -156,7 +156,7 @@ public class Form1Tests
             foreach (DataGridViewRow row in Get<DataGridView>(form, "dataGridView1").Rows)
             {
                 var scores = Enumerable.Range(0, 3).Select(j => Convert.ToDouble(row.Cells[j].Value)).ToArray();
-                var expected = kept.Any(s => s.SequenceEqual(scores)) ? Convert.ToString(scores[0]) : "";
+                var expected = kept.Any(s => s.SequenceEqual(scores)) ? (object)scores[0] : null;
                 Assert.Equal(expected, row.Cells[3].Value);
             }
         }
